@@ -1,0 +1,6 @@
+namespace LORVETRO.iNetNet
+{
+    public class BasePageUI : System.Web.UI.Page
+    {
+    }
+}

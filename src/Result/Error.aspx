@@ -1,0 +1,1 @@
+<%@ Page %>The payment could not be processed.
