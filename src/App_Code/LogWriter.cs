@@ -10,7 +10,8 @@ namespace LORVETRO.iNetNet
         /// </summary>
         public static void WriteLog(string pageName, string methodName, string message, string module)
         {
-            File.AppendAllText(Path.Combine(Path.GetTempPath(), module + ".log"), DateTime.Now + " " + pageName + " " + methodName + " " + message + Environment.NewLine);
+            lock (typeof(LogWriter))
+                File.AppendAllText(Path.Combine(Path.GetTempPath(), module + ".log"), DateTime.Now + " " + pageName + " " + methodName + " " + message + Environment.NewLine);
         }
     }
 }

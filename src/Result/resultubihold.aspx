@@ -1,5 +1,4 @@
 <%@ Page Language="C#" Src="resultubihold.aspx.cs" Inherits="LORVETRO.PaymentGateway.ResultUBIHold" %>
 <form id="Result" runat="server">
     <div id="divTransactionStatus" runat="server"></div>
-    <textarea id="lblTransactionStatus" runat="server"></textarea>
 </form>
